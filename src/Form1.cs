@@ -810,6 +810,7 @@ namespace PAQuiz
         private void timer1_Tick(object sender, EventArgs e)
         {
             TimeSpan timeElapsed = DateTime.Now - startTime;
+            lblTimer.Text = ((int)timeElapsed.TotalSeconds).ToString();
         }
     }
 }
