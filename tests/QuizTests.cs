@@ -65,9 +65,9 @@ namespace PAQuiz.Tests
                 Assert.True(form.Controls["pictureBox3"].Visible);
             }
         }
-    
+
         [Fact]
-        public void RightAnswerScoresByLevelAndMovesOnWrongAnswerAddsNothing()
+        public void RightAnswerScoresAndMovesOnWrongAnswerAddsNothing()
         {
             using (Form1 form = StartQuiz())
             {
