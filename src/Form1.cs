@@ -213,10 +213,9 @@ namespace PAQuiz
                 if (questionNumber == totalQuestions)
                 {
                     quizTimer.Stop();
-                    // startTime was reset at each new question, so this is the time spent on the
-                    // last question, not on the whole quiz. The whole-quiz span comes from
+                    // The sum of every question's response time. The whole-quiz span comes from
                     // quizStartTime.
-                    TimeSpan totalResponseTime = DateTime.Now - startTime;
+                    TimeSpan totalResponseTime = TimeSpan.FromTicks(questionResponseTimes.Sum(time => time.Ticks));
                     double averageResponseTime = questionResponseTimes.Average(time => time.TotalSeconds);
                     // Percentage of questions where the hint was revealed. For example, 3 hints
                     // out of 15 questions gives 20.

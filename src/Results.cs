@@ -8,14 +8,14 @@ namespace PAQuiz
     public partial class Results : Form
     {
         /// <summary>
-        /// Shows the figures Form1 computes after the last answer. totalResponseTime is the time
-        /// spent on the last question only; totalPARuntime covers the whole quiz.
+        /// Shows the figures Form1 computes after the last answer. totalResponseTime is the sum of
+        /// every question's response time; totalPARuntime covers the whole quiz.
         /// </summary>
         public Results(int score, TimeSpan totalResponseTime, TimeSpan totalPARuntime, double averageResponseTime, double hintPercentage, List<char> answerResults)
         {
             InitializeComponent();
             lblScore.Text = "Score: " + score;
-            lblLastQuestionTime.Text = "Time on the last question: " + totalResponseTime.TotalSeconds.ToString("0.0") + " s";
+            lblTotalResponseTime.Text = "Total response time: " + totalResponseTime.TotalSeconds.ToString("0.0") + " s";
             lblTotalTime.Text = "Time for the whole quiz: " + totalPARuntime.TotalSeconds.ToString("0.0") + " s";
             lblAverageTime.Text = "Average time per question: " + averageResponseTime.ToString("0.0") + " s";
             lblHintPercentage.Text = "Hint revealed on " + hintPercentage.ToString("0.00") + " % of the questions";

@@ -139,6 +139,7 @@ namespace PAQuiz.Tests
         {
             Form1 form = StartQuiz();
             ((Button)form.Controls["button5"]).PerformClick();
+            PumpFor(1100);
             Answer(form, true);
             Answer(form, false);
             for (int i = 3; i <= 15; i++)
@@ -156,7 +157,8 @@ namespace PAQuiz.Tests
                 Assert.Contains((100.0 / 15).ToString("0.00") + " %", results.Controls["lblHintPercentage"].Text);
                 Assert.True(int.Parse(results.Controls["lblScore"].Text.Replace("Score: ", "")) > 0);
                 Assert.Contains("whole quiz", results.Controls["lblTotalTime"].Text);
-                Assert.Contains("last question", results.Controls["lblLastQuestionTime"].Text);
+                // The first question took over a second and the last one almost none.
+                Assert.True(double.Parse(results.Controls["lblTotalResponseTime"].Text.Replace("Total response time: ", "").Replace(" s", "")) >= 1.1);
                 Assert.Contains("per question", results.Controls["lblAverageTime"].Text);
             }
             finally
