@@ -291,8 +291,8 @@ namespace PAQuiz
             
             // This is a question id from 1 to 15 taken from the shuffled order, not an index. Any
             // id without a case below would leave the previous question displayed.
-            int randomIndex = questionOrder[questionNumber - 1];
-            switch (randomIndex)
+            int questionId = questionOrder[questionNumber - 1];
+            switch (questionId)
             {
                 case 1:
                     pictureBox1.Image = Properties.Resources.math;
