@@ -266,8 +266,8 @@ namespace PAQuiz
 
             // This must run before startTime is reset for the next question; ClickAnswerEvent
             // calls it before that reset.
-            double responseTimeFactor = (DateTime.Now - startTime).TotalSeconds;
-            double responseTimeMultiplier = 1 - responseTimeFactor / 30;
+            double responseSeconds = (DateTime.Now - startTime).TotalSeconds;
+            double responseTimeMultiplier = 1 - responseSeconds / 30;
 
             double difficultyMultiplier = currentDifficultyLevel * 0.25; 
 
